@@ -1,5 +1,7 @@
+import html
 import os
 import signal
+import sqlite3
 import subprocess
 import time
 
@@ -26,3 +28,12 @@ def site():
 def test_articles_page_has_form_and_text_box():
     page = requests.get(URL + "admin/articles.aspx").text
     assert 'id="form1"' in page and 'name="TextBox1"' in page
+
+
+def test_comment_is_stored_unaudited_and_the_message_leads_back():
+    back = URL + "admin/articles.aspx?a=1&b='2'"
+    page = requests.get(URL + "comment.aspx?u1=O'Brien&u2=it's&u3=a'b&u4=x'y", headers={"Referer": back})
+    text = html.unescape(page.content.decode())
+    assert "评论成功，正在返回" in text and 'url=' + back + '"' in text
+    row = sqlite3.connect("web/App_Data/sl.db").execute("select u1, u2, u3, u4, audit from sl_Comment order by id desc").fetchone()
+    assert row == ("O'Brien", "it's", "a'b", "x'y", "未通过")
