@@ -37,3 +37,8 @@ def test_comment_is_stored_unaudited_and_the_message_leads_back():
     assert "评论成功，正在返回" in text and 'url=' + back + '"' in text
     row = sqlite3.connect("web/App_Data/sl.db").execute("select u1, u2, u3, u4, audit from sl_Comment order by id desc").fetchone()
     assert row == ("O'Brien", "it's", "a'b", "x'y", "未通过")
+
+
+def test_access_token_page_shows_the_stand_ins_reply():
+    reply = requests.get(URL + "Default2.aspx").json()
+    assert reply == {"access_token": "token-YOUR_AUTH_CODE", "openid": "openid-YOUR_APP_ID"}

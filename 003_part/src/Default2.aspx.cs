@@ -3,6 +3,7 @@
 */
 
 using System;
+using System.Configuration;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -23,7 +24,7 @@ public partial class Default2 : System.Web.UI.Page
         // once per visit.
         if (!Page.IsPostBack)
         {
-            Response.Write(my_b.getWebFile("https://api.weixin.qq.com/sns/oauth2/access_token?appid=YOUR_APP_ID&secret=YOUR_APP_SECRET&code=YOUR_AUTH_CODE&grant_type=authorization_code"));
+            Response.Write(my_b.getWebFile(ConfigurationManager.AppSettings["weixin"] + "/sns/oauth2/access_token?appid=YOUR_APP_ID&secret=YOUR_APP_SECRET&code=YOUR_AUTH_CODE&grant_type=authorization_code"));
         }
     }
     /// <summary>
