@@ -37,6 +37,7 @@ def test_comment_is_stored_unaudited_and_the_message_leads_back():
     assert "评论成功，正在返回" in text and 'url=' + back + '"' in text
     row = sqlite3.connect("web/App_Data/sl.db").execute("select u1, u2, u3, u4, audit from sl_Comment order by id desc").fetchone()
     assert row == ("O'Brien", "it's", "a'b", "x'y", "未通过")
+    assert "评论成功，正在返回" in requests.get(URL + "comment.aspx?u1=a&u2=b&u3=c&u4=d").content.decode()
 
 
 def test_access_token_page_shows_the_stand_ins_reply():

@@ -23,7 +23,7 @@ public class Comment : System.Web.UI.Page
 
             string audit = "未通过";
             my_c.GetTable("insert into sl_Comment(u1,u2,u3,u4,audit) values('" + u1 + "','" + u2 + "','" + u3 + "','" + u4 + "','" + audit + "')");
-            Response.Redirect("/err.aspx?err=评论成功，正在返回&errurl=" + my_b.tihuan(Request.UrlReferrer.ToString(), "&", "fzw123"));
+            Response.Redirect("/err.aspx?err=评论成功，正在返回&errurl=" + my_b.tihuan(Convert.ToString(Request.UrlReferrer), "&", "fzw123"));
         }
     }
 }
